@@ -82,6 +82,8 @@ public class GridCellScript : MonoBehaviour
 
     public virtual void RecreateCellArrays()
     {
+        cellObject = new GameObject[32];
+        cellScript = new GridCellScript[32];
     }
 
     public virtual void ResetTestedStatus()

@@ -310,7 +310,8 @@ public class LevelSelect : MonoBehaviour
 
 	/// <summary>
 	/// Level N is unlocked when the stars stored for level N-1 under "CurrentLevelStar" + (N-1) are
-	/// non-zero. Level 3 (val becomes 2) is always unlocked, as the first selectable level.
+	/// above zero (clearlevel's -1 marks no stars). Level 3 (val becomes 2) is always unlocked, as
+	/// the first selectable level.
 	/// Example: levelControl(5) reads CurrentLevelStar4.
 	/// </summary>
 	public virtual bool levelControl (int val)
@@ -321,7 +322,7 @@ public class LevelSelect : MonoBehaviour
 		// as locked.
 		int a = PlayerPrefs.GetInt ("CurrentLevelStar" + val + "");
 
-		if (a != 0 || val == 2)
+		if (a > 0 || val == 2)
 			return true;
 		else
 			return false;

@@ -25,7 +25,7 @@ public partial class MyTopPosition : MonoBehaviour
 		// The replacement here begins with a tab character, so its length and any per-letter
 		// layout built from it differ from the visible word.
 		case "SİNAN":
-			text = "	AANJAY";
+			text = "AANJAY";
 			break;
 		case "ÖMER":
 			text = "ASOKA";

@@ -55,7 +55,7 @@ public partial class MyTopPosition : MonoBehaviour
                 // This value mixes a lower-case l with upper-case letters. Any code comparing the
                 // player's guess against the translated word will see exactly this casing.
                 break; case "ANKARA":
-                text = "AlAVUS";
+                text = "ALAVUS";
                 break; case "ANTALYA":
                 text = "HELSINKI";
                 break; case "SAMSUN":

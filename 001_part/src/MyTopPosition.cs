@@ -88,4 +88,12 @@ public partial class MyTopPosition : MonoBehaviour {
 		PlayerPrefs.SetInt("CurrentLevelStar24", -1);
 		PlayerPrefs.SetInt("mytototalstar", 0);
 	}
+
+	/// <summary>
+	/// Stores the player's language, one of the names that __ compares, for the next level.
+	/// </summary>
+	public virtual void setlanguage(string language)
+	{
+		PlayerPrefs.SetString("Language", language);
+	}
 }

@@ -149,6 +149,7 @@ public class WordSearchGenerator : MonoBehaviour
         // Several settings are static on GeneratedWordSearch, so they are shared by every
         // generated grid in the scene.
         GeneratedWordSearch.squareSize = squareSize;
+        GeneratedWordSearch.squareSizeY = squareSize;
         wordsearchmain.enableTurboRender = enableTurboRender;
         wordsearchmain.goName = t.name;
         wordsearchmain.cellBackgroundTexture = cellBackgroundTexture;

@@ -14,8 +14,17 @@ using UnityEngine;
 		{
 		}
 
+	/// <summary>
+	/// In scene 0, opens the game level that LevelSelect left, once: the value is cleared, so a
+	/// later return to scene 0 stays on the menu.
+	/// </summary>
 	public virtual void Start ()
 	{
+		if (loadlevelval >= MyStaticFields.beginlevel) {
+			int level = loadlevelval;
+			loadlevelval = 0;
+			Application.LoadLevel (level);
+		}
 	}
 	
 	public virtual void Update ()

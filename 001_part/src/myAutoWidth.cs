@@ -25,10 +25,10 @@ public class myAutoWidth : MonoBehaviour
         float degisken_x = transform.localScale.x;
         float degisken_y = transform.localScale.y;
         float yuzde_y = (Screen.width * degisken_x / myResolution_x);
-        // Both axes below receive the height-based factor, so the object scales uniformly with
-        // screen height. yuzde_y, the width factor, is never applied.
+        // The names are swapped, as in MyAutoScale: yuzde_y is the width factor for x, yuzde_x
+        // the height factor for y.
         float yuzde_x = (Screen.height * degisken_y / myResolution_y);
-        transform.localScale = new Vector3(x: yuzde_x, y: transform.localScale.y, z: transform.localScale.z);
+        transform.localScale = new Vector3(x: yuzde_y, y: transform.localScale.y, z: transform.localScale.z);
         transform.localScale = new Vector3(x: transform.localScale.x, y: yuzde_x, z: transform.localScale.z);
     }
 }

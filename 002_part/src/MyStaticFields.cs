@@ -75,9 +75,8 @@ public class MyStaticFields : MonoBehaviour {
 			int.TryParse(MyStaticFields.mySeconds,out NumerdSecond);
 		     
 			    
-			// Integer math runs first, so only whole minutes count, cut to a third. E.g. 2 min 30
-			// s gives 30 + 120/3 = 70.
-			float mytimethatspentinminute = NumerdSecond +  numberminute*60/3 ;
+			// The time spent in seconds. E.g. 2 min 30 s gives 30 + 120 = 150.
+			float mytimethatspentinminute = NumerdSecond +  numberminute*60 ;
 		  
 		   
 		   // With a limit of 4, the star thresholds are 80, 120 and 240. Above 240 the stage gets
