@@ -99,7 +99,9 @@ public static class Player
         int dx = x2 - x1, dy = y2 - y1, steps = Math.Max(Math.Abs(dx), Math.Abs(dy));
         if (dx != 0 && dy != 0 && Math.Abs(dx) != Math.Abs(dy))
             throw new ArgumentException("cells " + x1 + "-" + y1 + " and " + x2 + "-" + y2 + " are not on a straight line");
-        GeneratedWordSearch puzzle = Running().OfType<GeneratedWordSearch>().First();
+        GeneratedWordSearch puzzle = Running().OfType<GeneratedWordSearch>().FirstOrDefault();
+        if (puzzle == null)
+            throw new ArgumentException("no puzzle in this scene");
         Mouse(EventType.MouseDown, CellCentre(puzzle, x1, y1));
         for (int i = 1; i <= steps; i++)
             Mouse(EventType.MouseDrag, CellCentre(puzzle, x1 + (i * Math.Sign(dx)), y1 + (i * Math.Sign(dy))));
@@ -138,10 +140,10 @@ public static class Player
     public static void Press(string target, params object[] args)
     {
         string[] names = target.Split('.');
-        Type type = typeof(GeneratedWordSearch).Assembly.GetType(names[0], true);
-        MethodInfo method = type.GetMethod(names[1]);
+        Type type = typeof(GeneratedWordSearch).Assembly.GetType(names[0]);
+        MethodInfo method = type == null ? null : type.GetMethod(names[names.Length - 1]);
         if (method == null)
-            throw new ArgumentException(type.Name + " has no method " + names[1]);
+            throw new ArgumentException("no button " + target);
         object on = method.IsStatic ? null : Running().FirstOrDefault(type.IsInstanceOfType);
         if (!method.IsStatic && on == null)
             throw new ArgumentException("no " + type.Name + " in this scene");

@@ -41,7 +41,9 @@ public static class Program
                 Player.Settle();
                 break;
             case "generate":
-                Scenes.Generate(words.Skip(1).DefaultIfEmpty("WORD").ToArray());
+                if (words.Length < 2)
+                    throw new ArgumentException("generate needs the words to hide");
+                Scenes.Generate(words.Skip(1).ToArray());
                 Player.Settle();
                 break;
             case "press":
@@ -59,6 +61,8 @@ public static class Program
             case "prefs":
                 foreach (var saved in PlayerPrefs.saved)
                     Console.WriteLine(saved.Key + " = " + saved.Value);
+                if (PlayerPrefs.saved.Count == 0)
+                    Console.WriteLine("(nothing saved)");
                 return;
             default:
                 throw new ArgumentException("unknown command " + words[0]);
