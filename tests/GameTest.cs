@@ -23,8 +23,6 @@ public abstract class GameTest
         loadjs.loadlevelval = 0;
         MyStaticFields.totalsurvial = 0;
         MyStaticFields.isotherpause = false;
-        MyStaticFields.startGame = false;
-        GeneratedWordSearch.allowBackwardsWords = false;
         GeneratedWordSearch.squareSize = GeneratedWordSearch.squareSizeY = 0;
     }
 

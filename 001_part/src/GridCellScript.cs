@@ -230,7 +230,7 @@ public class GridCellScript : MonoBehaviour
         myWord = wordToCheck;
         myWordOrientation = wordOrientation;
         // Relies on wordLetter.Length matching wordLength and staying under the 32 slots created
-        // in Main; a longer word would overrun cellScript.
+        // in RecreateCellArrays; a longer word would overrun cellScript.
         for (int i = 1; i < wordLetter.Length; i++)
         {
             cellScript[i].myLetter = wordLetter[i];

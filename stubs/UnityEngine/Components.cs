@@ -61,8 +61,9 @@ namespace UnityEngine
 
     public sealed class LineRenderer : Component
     {
-        /// <summary>Host side: the two ends and the colours of the line.</summary>
+        /// <summary>Host side: the two ends of the line.</summary>
         public readonly Vector3[] positions = new Vector3[2];
+
         public Color startColor;
         public Color endColor;
 
