@@ -22,8 +22,6 @@ public partial class MyTopPosition : MonoBehaviour
 		case "KIRMIZI":
 			text = "MERAH";
 			break;
-		// The replacement here begins with a tab character, so its length and any per-letter
-		// layout built from it differ from the visible word.
 		case "SİNAN":
 			text = "AANJAY";
 			break;

@@ -52,8 +52,6 @@ public partial class MyTopPosition : MonoBehaviour
                 text = "LEHMA";
                 break; case "İSTANBUL":
                 text = "AKAA";
-                // This value mixes a lower-case l with upper-case letters. Any code comparing the
-                // player's guess against the translated word will see exactly this casing.
                 break; case "ANKARA":
                 text = "ALAVUS";
                 break; case "ANTALYA":
