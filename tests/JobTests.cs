@@ -103,8 +103,14 @@ public class JobTests : GameTest
     public void AfterAPauseTheLevelReloadsWithTheWordsNotYetFound()
     {
         Load(2);
+        // As the app starts, the engine calls the pause handler with false; a later focus change
+        // is no pause.
+        Find<MyTopPosition>().OnApplicationPause(false);
         DragWord("SİYAH");
         DragWord("YEŞİL");
+        Find<MyTopPosition>().OnApplicationFocus(false);
+        Player.Settle();
+        Assert.Equal(2, GeneratedWordSearch.wordsFound.Count);
         Player.Pause();
 
         Assert.Equal(2, Application.loadedLevel);

@@ -1303,7 +1303,7 @@ public virtual string AzeriText (string text)
 			text = "BOYAÇI";
 			break;
 		case "ÇOBAN":
-			text = "COW";
+			text = "ÇOBAN";
 			break;
 		case "ÇİFTÇİ":
 			text = "CÜTÇÜ";

@@ -599,9 +599,8 @@ public partial class MyTopPosition : MonoBehaviour {
 /// matching as Italytext. Any key not listed is returned as given, and null comes back as null.
 /// </summary>
 public string EnglishText(string text){
-		// Duplicate results exist here as well: "İNEK" and "ÇOBAN" both give "COW", and "ANTALYA"
-		// and "CİMBOM" both give "DALLAS". A reverse lookup cannot be built from this table
-		// without losing keys.
+		// Duplicate results exist here as well: "ANTALYA" and "CİMBOM" both give "DALLAS". A
+		// reverse lookup cannot be built from this table without losing keys.
 		switch (text) {
 		case "BEYAZ":
 			text = "WHITE";
@@ -736,7 +735,7 @@ public string EnglishText(string text){
 			text = "PAINTER";
 			break;
 		case "ÇOBAN":
-			text = "COW";
+			text = "SHEPHERD";
 			break;
 		case "ÇİFTÇİ":
 			text = "FARMER";

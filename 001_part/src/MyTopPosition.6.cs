@@ -575,9 +575,9 @@ public partial class MyTopPosition : MonoBehaviour
                 break; case "ŞEFTALİ":
                 text = "PESCA";
                 break; case "PAZARTESİ":
-                text = "MONDAY";
-                break; case "SALI":
                 text = "LUNES";
+                break; case "SALI":
+                text = "MARTES";
                 break; case "ÇARŞAMBA":
                 text = "MIERCOLES";
                 break; case "PERŞEMBE":

@@ -51,10 +51,10 @@ public partial class MyTopPosition : MonoBehaviour {
 	
 	
 	public virtual void OnApplicationPause(bool focusStatus) {
-		// This call sees the isother left by the previous pause; the flag is set afterwards for
-		// the next focus event.
+		// On resume this call sees the isother left by the pause; the flag stays set only while
+		// paused, so no later focus event reloads the level.
 		OnApplicationFocus(true);	
-		isother = true;
+		isother = focusStatus;
 	}
 
 	public virtual void clearlevel()
