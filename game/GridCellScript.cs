@@ -8,7 +8,7 @@ public class GridCellScript : MonoBehaviour
 
     public string myWord;
 
-    public string myZentetraLetter;
+    public string myRemainingLetters;
 
     public int myWordOrientation;
 
@@ -73,7 +73,7 @@ public class GridCellScript : MonoBehaviour
         transform.localScale = new Vector3((float)0, (float)0, (float)0);
         gameObject.layer = cellLayer;
         RecreateCellArrays();
-        myZentetraLetter = string.Empty;
+        myRemainingLetters = string.Empty;
     }
 
     public virtual void Update()
@@ -121,7 +121,7 @@ public class GridCellScript : MonoBehaviour
 
         // Rebuilt from scratch on each attempt so it ends up holding letters 1..n-1 of the placed
         // word; the drag check prepends myLetter to form the whole word.
-        myZentetraLetter = string.Empty;
+        myRemainingLetters = string.Empty;
         for (int i = 1; i < wordLength; i++)
         {
             int xy = 0;
@@ -211,7 +211,7 @@ public class GridCellScript : MonoBehaviour
             }
 
             cellScript[i] = (GridCellScript)cellObject[i].GetComponent(typeof(GridCellScript));
-            myZentetraLetter += wordLetter[i];
+            myRemainingLetters += wordLetter[i];
             // A shared cell is allowed only when it already carries the same letter; free cells
             // take any letter.
             if (cellScript[i].isOccupied == isOccupiedByAnotherWord && cellScript[i].myLetter != wordLetter[i])
@@ -488,29 +488,29 @@ public class GridCellScript : MonoBehaviour
                             }
                         }
 
-                        // cc is this cell's vertical centre, compared with the start centre to get
-                        // the vertical way (0, 1 or 2 for same row).
-                        int cc = (int)(g.pixelInset.y + (g.pixelInset.height / 2));
-                        if (clicked.firstclicky - cc > 0)
+                        // This cell's vertical centre, compared with the start centre to get the
+                        // vertical way (0, 1 or 2 for same row).
+                        int centreY = (int)(g.pixelInset.y + (g.pixelInset.height / 2));
+                        if (clicked.firstclicky - centreY > 0)
                         {
                             clicked.currentwayY = 0;
                         }
                         else
                         {
-                            if (clicked.firstclicky - cc < 0)
+                            if (clicked.firstclicky - centreY < 0)
                             {
                                 clicked.currentwayY = 1;
                             }
                         }
 
-                        if ((clicked.firstconsty - cc) == 0)
+                        if ((clicked.firstconsty - centreY) == 0)
                         {
                             clicked.currentwayY = 2;
                         }
 
                         // Same column but another row means a vertical drag, so the line anchor
                         // moves to the middle of the start cell's top or bottom edge.
-                        if ((g.pixelInset.x - clicked.firstconstx == 0) && ((cc - clicked.firstconsty) != 0))
+                        if ((g.pixelInset.x - clicked.firstconstx == 0) && ((centreY - clicked.firstconsty) != 0))
                         {
                             clicked.firstclickx = (int)(clicked.firstconstx + (g.pixelInset.height / 2));
                             if (clicked.currentwayY == 0)
@@ -580,7 +580,7 @@ public class GridCellScript : MonoBehaviour
                         }
 
                         if (clicked.currentwayY == 2)
-                            clicked.myoy = (int)cc;
+                            clicked.myoy = (int)centreY;
                     }
 
                     // MouseDown records the start cell centre twice: firstclick values get moved
@@ -619,7 +619,7 @@ public class GridCellScript : MonoBehaviour
                         GeneratedWordSearch.requiredCellForRelease == gameObject)
                     {
                         foundWord = (GeneratedWordSearch.wordUnderScrutinyFirstCellScript.myLetter +
-                                     GeneratedWordSearch.wordUnderScrutinyFirstCellScript.myZentetraLetter);
+                                     GeneratedWordSearch.wordUnderScrutinyFirstCellScript.myRemainingLetters);
 
                         // Each word scores once; repeat drags over a found word are ignored.
                         if (!GeneratedWordSearch.wordsFound.Contains(foundWord))

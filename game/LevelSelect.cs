@@ -320,9 +320,9 @@ public class LevelSelect : MonoBehaviour
 		
 		// GetInt returns 0 for a missing key, so a level whose predecessor was never played counts
 		// as locked.
-		int a = PlayerPrefs.GetInt ("CurrentLevelStar" + val + "");
+		int stars = PlayerPrefs.GetInt ("CurrentLevelStar" + val);
 
-		if (a > 0 || val == 2)
+		if (stars > 0 || val == 2)
 			return true;
 		else
 			return false;

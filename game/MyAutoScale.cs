@@ -24,11 +24,10 @@ public class MyAutoScale : MonoBehaviour
     {
         float degisken_x = transform.localScale.x;
         float degisken_y = transform.localScale.y;
-        // Example: authored x scale 1 on a 720-pixel-wide screen gives 720*1/480 = 1.5. The
-        // variable names are swapped: yuzde_y holds the width factor.
-        float yuzde_y = (Screen.width * degisken_x / myResolution_x);
-        float yuzde_x = (Screen.height * degisken_y / myResolution_y);
-        transform.localScale = new Vector3(x: yuzde_y, y: transform.localScale.y, z: transform.localScale.z);
-        transform.localScale = new Vector3(x: transform.localScale.x, y: yuzde_x, z: transform.localScale.z);
+        // Example: authored x scale 1 on a 720-pixel-wide screen gives 720*1/480 = 1.5.
+        float yuzde_x = (Screen.width * degisken_x / myResolution_x);
+        float yuzde_y = (Screen.height * degisken_y / myResolution_y);
+        transform.localScale = new Vector3(x: yuzde_x, y: transform.localScale.y, z: transform.localScale.z);
+        transform.localScale = new Vector3(x: transform.localScale.x, y: yuzde_y, z: transform.localScale.z);
     }
 }

@@ -37,55 +37,55 @@ public class MyStaticFields : MonoBehaviour {
 	
 	public static void MyComplateSurvial(){   // when you finish survial it will pop this function
 	 		complateGame = true;
-			GameObject mygameobject = GameObject.FindWithTag("SuccessMenu");
-			mygameobject.SetActiveRecursively(true);
+			GameObject successMenu = GameObject.FindWithTag("SuccessMenu");
+			successMenu.SetActiveRecursively(true);
 	}
 
 	public static void MyComplateLevel(){
 		   // Only indexes from beginlevel to beginlevel+21 have limits. Other set indexes stay 0
 		   // and give 1 star unless the time is 0. A currentlevel of 30 or more throws.
-		   float[] mystarx = new float[30];   //every star of level is set the time to finish
-			mystarx[beginlevel] = 1f;
-			mystarx[beginlevel+1] = 5f;
-			mystarx[beginlevel+2] = 5f;
-			mystarx[beginlevel+3] = 5f;
-			mystarx[beginlevel+4] = 4f;
-			mystarx[beginlevel+5] = 4f;
-			mystarx[beginlevel+6] = 4f;
-			mystarx[beginlevel+7] = 4f;
-			mystarx[beginlevel+8] = 4f;
-			mystarx[beginlevel+9] = 4f;
-			mystarx[beginlevel+10] = 4f;
-			mystarx[beginlevel+11] = 4f;
-			mystarx[beginlevel+12] = 4f;
-			mystarx[beginlevel+13] = 4f;
-			mystarx[beginlevel+14] = 4f;
-			mystarx[beginlevel+15] = 4f;
-			mystarx[beginlevel+16] = 4f;
-			mystarx[beginlevel+17] = 4f;
-			mystarx[beginlevel+18] = 4f;
-			mystarx[beginlevel+19] = 4f;
-			mystarx[beginlevel+20] = 3f;
-			mystarx[beginlevel+21] = 3f;
+		   float[] levelMinutes = new float[30];   //every star of level is set the time to finish
+			levelMinutes[beginlevel] = 1f;
+			levelMinutes[beginlevel+1] = 5f;
+			levelMinutes[beginlevel+2] = 5f;
+			levelMinutes[beginlevel+3] = 5f;
+			levelMinutes[beginlevel+4] = 4f;
+			levelMinutes[beginlevel+5] = 4f;
+			levelMinutes[beginlevel+6] = 4f;
+			levelMinutes[beginlevel+7] = 4f;
+			levelMinutes[beginlevel+8] = 4f;
+			levelMinutes[beginlevel+9] = 4f;
+			levelMinutes[beginlevel+10] = 4f;
+			levelMinutes[beginlevel+11] = 4f;
+			levelMinutes[beginlevel+12] = 4f;
+			levelMinutes[beginlevel+13] = 4f;
+			levelMinutes[beginlevel+14] = 4f;
+			levelMinutes[beginlevel+15] = 4f;
+			levelMinutes[beginlevel+16] = 4f;
+			levelMinutes[beginlevel+17] = 4f;
+			levelMinutes[beginlevel+18] = 4f;
+			levelMinutes[beginlevel+19] = 4f;
+			levelMinutes[beginlevel+20] = 3f;
+			levelMinutes[beginlevel+21] = 3f;
 			
 				    
-			  int numberminute;		    int NumerdSecond;
+			  int minutes;		    int seconds;
 			 // A failed parse leaves 0.
-			 int.TryParse(MyStaticFields.myMinute,out numberminute);
-			int.TryParse(MyStaticFields.mySeconds,out NumerdSecond);
+			 int.TryParse(MyStaticFields.myMinute,out minutes);
+			int.TryParse(MyStaticFields.mySeconds,out seconds);
 		     
 			    
 			// The time spent in seconds. E.g. 2 min 30 s gives 30 + 120 = 150.
-			float mytimethatspentinminute = NumerdSecond +  numberminute*60 ;
+			float secondsSpent = seconds +  minutes*60 ;
 		  
 		   
 		   // With a limit of 4, the star thresholds are 80, 120 and 240. Above 240 the stage gets
 		   // 1 star.
-		   if(mytimethatspentinminute<=mystarx[MyStaticFields.currentlevel]*60f/3f) {
+		   if(secondsSpent<=levelMinutes[MyStaticFields.currentlevel]*60f/3f) {
 				MyStaticFields.star = 4;	 
-		   }else if(mytimethatspentinminute<=mystarx[MyStaticFields.currentlevel]*60f/2f) {
+		   }else if(secondsSpent<=levelMinutes[MyStaticFields.currentlevel]*60f/2f) {
 				MyStaticFields.star = 3;	 
-		   }else if(mytimethatspentinminute<=mystarx[MyStaticFields.currentlevel]*60f) {
+		   }else if(secondsSpent<=levelMinutes[MyStaticFields.currentlevel]*60f) {
 		   		MyStaticFields.star = 2;	 
 		   }else {
 				MyStaticFields.star = 1;	 
@@ -93,8 +93,8 @@ public class MyStaticFields : MonoBehaviour {
 		    
 		    
 		    // A missing key reads as 0, so a first finish always saves its rating.
-		    int  t1=PlayerPrefs.GetInt("CurrentLevelStar"+MyStaticFields.currentlevel);
-		       if(star>t1)     {
+		    int  savedStar=PlayerPrefs.GetInt("CurrentLevelStar"+MyStaticFields.currentlevel);
+		       if(star>savedStar)     {
 				   PlayerPrefs.SetInt("CurrentLevelStar"+MyStaticFields.currentlevel,star);        
 				     
 				   // minus to store the accuate star
@@ -102,15 +102,15 @@ public class MyStaticFields : MonoBehaviour {
 					     // The total counts star-1 per stage, so a 1-star stage adds nothing.
 					     // Raising a stage from 2 to 4 stars adds 3 and takes away 1.
 					     totalstarinMenu += star-1;
-					     if(t1>1){
-							   totalstarinMenu -= t1-1;			   	
+					     if(savedStar>1){
+							   totalstarinMenu -= savedStar-1;			   	
 					    }
 					PlayerPrefs.SetInt("mytototalstar",totalstarinMenu);        
 		       }
 		    
 			complateGame = true;
 			// FindWithTag only finds active objects, so the menu must stay active while hidden.
-			GameObject mygameobject = GameObject.FindWithTag("SuccessMenu");
-			mygameobject.SetActiveRecursively(true);
+			GameObject successMenu = GameObject.FindWithTag("SuccessMenu");
+			successMenu.SetActiveRecursively(true);
 	}
 }

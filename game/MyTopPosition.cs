@@ -50,11 +50,11 @@ public partial class MyTopPosition : MonoBehaviour {
 
 	
 	
-	public virtual void OnApplicationPause(bool focusStatus) {
+	public virtual void OnApplicationPause(bool pauseStatus) {
 		// On resume this call sees the isother left by the pause; the flag stays set only while
 		// paused, so no later focus event reloads the level.
 		OnApplicationFocus(true);	
-		isother = focusStatus;
+		isother = pauseStatus;
 	}
 
 	public virtual void clearlevel()

@@ -24,11 +24,9 @@ public class myAutoWidth : MonoBehaviour
     {
         float degisken_x = transform.localScale.x;
         float degisken_y = transform.localScale.y;
-        float yuzde_y = (Screen.width * degisken_x / myResolution_x);
-        // The names are swapped, as in MyAutoScale: yuzde_y is the width factor for x, yuzde_x
-        // the height factor for y.
-        float yuzde_x = (Screen.height * degisken_y / myResolution_y);
-        transform.localScale = new Vector3(x: yuzde_y, y: transform.localScale.y, z: transform.localScale.z);
-        transform.localScale = new Vector3(x: transform.localScale.x, y: yuzde_x, z: transform.localScale.z);
+        float yuzde_x = (Screen.width * degisken_x / myResolution_x);
+        float yuzde_y = (Screen.height * degisken_y / myResolution_y);
+        transform.localScale = new Vector3(x: yuzde_x, y: transform.localScale.y, z: transform.localScale.z);
+        transform.localScale = new Vector3(x: transform.localScale.x, y: yuzde_y, z: transform.localScale.z);
     }
 }

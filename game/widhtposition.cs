@@ -17,9 +17,9 @@ public class widhtposition : MonoBehaviour
     /// </summary>
     public virtual void Start()
     {
-        float olcekY = transform.position.x;
+        float olcekX = transform.position.x;
         // Example: x 200 on a 1080-pixel-wide screen becomes 1080*200/800 = 270.
-        float yuzdeY = (Screen.width * olcekY / myResolution_y);
-        transform.position = new Vector3(x: yuzdeY, y: transform.position.y, z: transform.position.z);
+        float yuzdeX = (Screen.width * olcekX / myResolution_y);
+        transform.position = new Vector3(x: yuzdeX, y: transform.position.y, z: transform.position.z);
     }
 }

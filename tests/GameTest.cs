@@ -57,7 +57,7 @@ public abstract class GameTest
     protected static void DragWord(string word)
     {
         GridCellScript first = GameObject.inScene.Select(cell => cell.GetComponent<GridCellScript>())
-            .First(cell => cell != null && cell.enabled && cell.isFirstLetter && cell.myLetter + cell.myZentetraLetter == word);
+            .First(cell => cell != null && cell.enabled && cell.isFirstLetter && cell.myLetter + cell.myRemainingLetters == word);
         GridCellScript last = first.myLastLetterObject.GetComponent<GridCellScript>();
         Player.Drag(first.cellX, first.cellY, last.cellX, last.cellY);
     }

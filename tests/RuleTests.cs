@@ -76,7 +76,7 @@ public class RuleTests : GameTest
 
         Assert.True(Place("BAG", 1, 2, 6));
         Assert.True(Place("ARM", 1, 1, 1));
-        Assert.Equal("CAT", Cell(0, 1).myLetter + Cell(0, 1).myZentetraLetter);
+        Assert.Equal("CAT", Cell(0, 1).myLetter + Cell(0, 1).myRemainingLetters);
         Assert.Equal("A", Cell(1, 1).myLetter);
         Assert.Same(Cell(1, 0).gameObject, Cell(1, 2).myLastLetterObject);
     }
