@@ -11,117 +11,117 @@ public partial class MyTopPosition : MonoBehaviour
         MyStaticFields.complateGame = false;
         MyStaticFields.mouserealdown = false;
         MyStaticFields.mouserealup = false;
-        // Level scenes are numbered from beginlevel, so scene j+n gets list n; the mixed level is
-        // compared against scene 23 directly, not against j.
-        int j = MyStaticFields.beginlevel;
+        // Level scenes are numbered from beginlevel, so scene firstLevel+n gets list n; the mixed
+        // level is compared against surviallevelnumber, not against firstLevel.
+        int firstLevel = MyStaticFields.beginlevel;
         MyStaticFields.MyTotalFindWord = 0;
-        string[] x = null;
-        string[] y;
+        string[] words = null;
+        string[] allWords;
         if (MyStaticFields.isotherpause != true)
         {
         lang = PlayerPrefs.GetString("Language");
         MyStaticFields.language = AsText(lang);
         
-        if (Application.loadedLevel==j)
+        if (Application.loadedLevel==firstLevel)
         {
-            x = Translate("BEYAZ","SİYAH","MAVİ","YEŞİL","KIRMIZI");
+            words = Translate("BEYAZ","SİYAH","MAVİ","YEŞİL","KIRMIZI");
          
         }
-        if (Application.loadedLevel==j+1)
+        if (Application.loadedLevel==firstLevel+1)
         {
-            x = Translate("SİNAN","ÖMER","ŞENER","KENAN","ALİ","ABDULLAH");
+            words = Translate("SİNAN","ÖMER","ŞENER","KENAN","ALİ","ABDULLAH");
         }
 
-		if (Application.loadedLevel==j+2)
+		if (Application.loadedLevel==firstLevel+2)
         {
-            x = Translate("ASLAN","KAPLAN","KANARYA","PANTER","PAPAĞAN","AYI","İNEK");
+            words = Translate("ASLAN","KAPLAN","KANARYA","PANTER","PAPAĞAN","AYI","İNEK");
         }
 
-		if (Application.loadedLevel==j+3)
+		if (Application.loadedLevel==firstLevel+3)
         {
-            x = Translate("İSTANBUL","ANKARA","ANTALYA","SAMSUN","İZMİR","ÇANAKKALE","HATAY","NİĞDE");
+            words = Translate("İSTANBUL","ANKARA","ANTALYA","SAMSUN","İZMİR","ÇANAKKALE","HATAY","NİĞDE");
         }
 
-        if (Application.loadedLevel==j+4)
+        if (Application.loadedLevel==firstLevel+4)
         {
-            x = Translate("GORA","EYVAH","İVEDİK","İNCİR","ÇALGI","ÇENGİ","KİRPİ","SINAV");
+            words = Translate("GORA","EYVAH","İVEDİK","İNCİR","ÇALGI","ÇENGİ","KİRPİ","SINAV");
         }
 
-        if (Application.loadedLevel==j+5)
+        if (Application.loadedLevel==firstLevel+5)
         {
-            x = Translate("BMW","AUDI","DOGAN","FIAT","SERÇE","TOYOTA","KARTAL","ANADOL");
+            words = Translate("BMW","AUDI","DOGAN","FIAT","SERÇE","TOYOTA","KARTAL","ANADOL");
         }
 
-        if (Application.loadedLevel==j+6)
+        if (Application.loadedLevel==firstLevel+6)
         {
-            x = Translate("BOYACI","ÇOBAN","ÇİFTÇİ","ŞOFÖR","SEKRETER","OFİSBOY","DOKTOR","BARMEN","EBE");
+            words = Translate("BOYACI","ÇOBAN","ÇİFTÇİ","ŞOFÖR","SEKRETER","OFİSBOY","DOKTOR","BARMEN","EBE");
         }
 
-        if (Application.loadedLevel==j+7)
+        if (Application.loadedLevel==firstLevel+7)
         {
-            x = Translate("NOKIA","SAMSUNG","ERICSON","MOTOROLA","SONY","HUAWEI","HTC","LG","OPTIMUS");
+            words = Translate("NOKIA","SAMSUNG","ERICSON","MOTOROLA","SONY","HUAWEI","HTC","LG","OPTIMUS");
         }
 
-        if (Application.loadedLevel==j+8)
+        if (Application.loadedLevel==firstLevel+8)
         {
-            x = Translate("TÜRKİYE","AMERİKA","İNGİLTERE","TAYLAND","JAPONYA","KANADA","BREZİLYA","AFRİKA","ÇİN","IRAK");
+            words = Translate("TÜRKİYE","AMERİKA","İNGİLTERE","TAYLAND","JAPONYA","KANADA","BREZİLYA","AFRİKA","ÇİN","IRAK");
         }
-        if (Application.loadedLevel==j+9)
+        if (Application.loadedLevel==firstLevel+9)
         {
-            x = Translate("GÖZLÜK","KOLTUK","MASA","PAPYON","TERLİK","HALI","LAMBA","SEHPA","SOBA","TELEFON");
+            words = Translate("GÖZLÜK","KOLTUK","MASA","PAPYON","TERLİK","HALI","LAMBA","SEHPA","SOBA","TELEFON");
         }
-        if (Application.loadedLevel==j+10)
+        if (Application.loadedLevel==firstLevel+10)
         {
-            x = Translate("ÇİLEK","KARPUZ","MUZ","KİVİ","ELMA","KAYISI","ERİK","KİRAZ","KAVUN","ARMUT","ŞEFTALİ");
+            words = Translate("ÇİLEK","KARPUZ","MUZ","KİVİ","ELMA","KAYISI","ERİK","KİRAZ","KAVUN","ARMUT","ŞEFTALİ");
         }
-        if (Application.loadedLevel==j+11)
+        if (Application.loadedLevel==firstLevel+11)
         {
-            x = Translate("PAZARTESİ","SALI","ÇARŞAMBA","PERŞEMBE","CUMA","CUMARTESİ","PAZAR");
+            words = Translate("PAZARTESİ","SALI","ÇARŞAMBA","PERŞEMBE","CUMA","CUMARTESİ","PAZAR");
         }
      
-        if (Application.loadedLevel==j+13)
+        if (Application.loadedLevel==firstLevel+13)
         {
-            x = Translate("KOÇ","BOĞA","İKİZLER","YENGEÇ","ASLAN","BAŞAK","TERAZİ","AKREP","YAY","OĞLAK","KOVA","BALIK");
+            words = Translate("KOÇ","BOĞA","İKİZLER","YENGEÇ","ASLAN","BAŞAK","TERAZİ","AKREP","YAY","OĞLAK","KOVA","BALIK");
         }
-        if (Application.loadedLevel==j+12)
+        if (Application.loadedLevel==firstLevel+12)
         {
-            x = Translate("YAMAHA","HONDA","SUZUKI","HARLEY","APRILLA","BMW","JAWA","HYOSUNG","BISAN","DUCATI");
+            words = Translate("YAMAHA","HONDA","SUZUKI","HARLEY","APRILLA","BMW","JAWA","HYOSUNG","BISAN","DUCATI");
         }
-        if (Application.loadedLevel==j+14)
+        if (Application.loadedLevel==firstLevel+14)
         {
-            x = Translate("GİTAR","KEMAN","SAZ","OBUA","PİYANO","ÇELLO","BATERI","UD","FÜLÜT","DAVUL","AKORDİYON","TRAMPET");
+            words = Translate("GİTAR","KEMAN","SAZ","OBUA","PİYANO","ÇELLO","BATERI","UD","FÜLÜT","DAVUL","AKORDİYON","TRAMPET");
         }
-        if (Application.loadedLevel==j+15)
+        if (Application.loadedLevel==firstLevel+15)
         {
-            x = Translate("KAMELYA","KARANFİL","MİMOZA","ÖKSEOTU","GÜL","MENEKŞE","LAVANTA","LİLYUM","PAPATYA","ORKİDE","GARBERA");
+            words = Translate("KAMELYA","KARANFİL","MİMOZA","ÖKSEOTU","GÜL","MENEKŞE","LAVANTA","LİLYUM","PAPATYA","ORKİDE","GARBERA");
         }
-        if (Application.loadedLevel==j+16)
+        if (Application.loadedLevel==firstLevel+16)
         {
-            x = Translate("ZEYBEK","HORON","KAFKAS","HALAY","MİSKET","EFE","DAMAT","KAŞIK","BENGİ","TANGO","SALSA","KASAP");
+            words = Translate("ZEYBEK","HORON","KAFKAS","HALAY","MİSKET","EFE","DAMAT","KAŞIK","BENGİ","TANGO","SALSA","KASAP");
         }
-        if (Application.loadedLevel==j+17)
+        if (Application.loadedLevel==firstLevel+17)
         {
-            x = Translate("KAFA","KOL","AYAK","BACAK","EL","PARMAK","DİRSEK","TIRNAK","KULAK","YÜZ","KALÇA","KARIN");
+            words = Translate("KAFA","KOL","AYAK","BACAK","EL","PARMAK","DİRSEK","TIRNAK","KULAK","YÜZ","KALÇA","KARIN");
         }
-        if (Application.loadedLevel==j+18)
+        if (Application.loadedLevel==firstLevel+18)
         {
-            x = Translate("FENER","CİMBOM","TRABZON","BEŞİKTAŞ","GENÇLER","SİVASSPOR","KASIMPAŞA","GAZİANTEP","RİZESPOR","BURSASPOR","ANKARAGÜCÜ");
+            words = Translate("FENER","CİMBOM","TRABZON","BEŞİKTAŞ","GENÇLER","SİVASSPOR","KASIMPAŞA","GAZİANTEP","RİZESPOR","BURSASPOR","ANKARAGÜCÜ");
         }
-        if (Application.loadedLevel==j+19)
+        if (Application.loadedLevel==firstLevel+19)
         {
-            x = Translate("İSTASYON","VİLLA","HOTEL","KOLEJ","MOTEL","HANGAR","TERMİNAL","YALI","CAMİ","LOKANTA","DERSANE","MESCİT","AMBAR","OKUL");
+            words = Translate("İSTASYON","VİLLA","HOTEL","KOLEJ","MOTEL","HANGAR","TERMİNAL","YALI","CAMİ","LOKANTA","DERSANE","MESCİT","AMBAR","OKUL");
         }
 
-        if (Application.loadedLevel==j+20)
+        if (Application.loadedLevel==firstLevel+20)
         {
-            x = Translate("ASKER","SİLAH","GENERAL","RÜTBE","PİYADE","KOMANDO","PARAŞÜT","TANK","MERMİ","SAVUNMA","SAVAŞ","GEMİ","PUSU","NÖBET");
+            words = Translate("ASKER","SİLAH","GENERAL","RÜTBE","PİYADE","KOMANDO","PARAŞÜT","TANK","MERMİ","SAVUNMA","SAVAŞ","GEMİ","PUSU","NÖBET");
         }
 
         // The mixed level draws from one combined list; its null entry is never picked, because
-        // the length filter skips it and a null slot in x already matches it as a duplicate.
-        if (Application.loadedLevel==23)
+        // the length filter skips it and a null slot in words already matches it as a duplicate.
+        if (Application.loadedLevel==MyStaticFields.surviallevelnumber)
         {
-            y = Translate("BEYAZ","SİYAH","MAVİ","YEŞİL","KIRMIZI",null,"İSTANBUL","ANKARA","ANTALYA","SAMSUN","İZMİR","ÇANAKKALE",
+            allWords = Translate("BEYAZ","SİYAH","MAVİ","YEŞİL","KIRMIZI",null,"İSTANBUL","ANKARA","ANTALYA","SAMSUN","İZMİR","ÇANAKKALE",
             "HATAY","NİĞDE","GORA","EYVAH","İVEDİK","İNCİR","ÇALGI","ÇENGİ","KİRPİ","SINAV","BMW","AUDI","DOGAN",
             "FIAT","SERÇE","TOYOTA","KARTAL","ANADOL","BOYACI","ÇOBAN","ÇİFTÇİ","ŞOFÖR","SEKRETER","OFİSBOY","DOKTOR","BARMEN","EBE",
             "NOKIA","SAMSUNG","ERICSON","MOTOROLA","SONY","HUAWEI","HTC","LG","OPTIMUS","TÜRKİYE","AMERİKA","İNGİLTERE","TAYLAND","JAPONYA",
@@ -134,52 +134,51 @@ public partial class MyTopPosition : MonoBehaviour
             "KASIMPAŞA","GAZİANTEP","RİZESPOR","BURSASPOR","ANKARAGÜCÜ","İSTASYON","VİLLA","HOTEL","KOLEJ","MOTEL","HANGAR","TERMİNAL","YALI","CAMİ","LOKANTA",
             "DERSANE","MESCİT","AMBAR","OKUL","ASKER","SİLAH","GENERAL","RÜTBE","PİYADE","KOMANDO","PARAŞÜT","TANK","MERMİ","SAVUNMA","SAVAŞ","GEMİ","PUSU","NÖBET");
        
-        int randomLength = 0;
         // Random.Range with ints excludes the upper bound, so randomLength is 10, 11 or 12.
-        randomLength = Random.Range(10, 13);
+        int randomLength = Random.Range(10, 13);
         // A list of 10 to 12 words is used only once totalsurvial reaches 9; below that the list
         // is always 11 words.
         if (MyStaticFields.totalsurvial >= 9)
-            x = new string[randomLength];
+            words = new string[randomLength];
         else
-            x = new string[11];
+            words = new string[11];
         int count = 0;
-        // Draws until every slot is filled; this ends only while y holds at least x.Length
-        // distinct short-enough entries, and retries on every rejected draw.
-        while (count != x.Length)
+        // Draws until every slot is filled; this ends only while allWords holds at least
+        // words.Length distinct short-enough entries, and retries on every rejected draw.
+        while (count != words.Length)
         {
-            int randomIndex = Random.Range(0, y.Length);
+            int randomIndex = Random.Range(0, allWords.Length);
 
-            if (y[randomIndex] != string.Empty)
+            if (allWords[randomIndex] != string.Empty)
             {
                 // The first 9 picks skip words of 8 or more characters so the long words fall to
                 // the last slots; with 11 slots, only slots 9 and 10 may hold one.
                 if (count < 9)
                 {
-                    if (y[randomIndex] != null && y[randomIndex].Length >= 8)
+                    if (allWords[randomIndex] != null && allWords[randomIndex].Length >= 8)
                         continue;
                 }
                 // Duplicates are checked by value against filled and still-null slots, so a word
-                // listed twice in y, such as TERAZİ, appears at most once.
+                // listed twice in allWords, such as TERAZİ, appears at most once.
                 bool isExists = false;
-                foreach (string a in x)
+                foreach (string word in words)
                 {
-                    if (a == y[randomIndex])
+                    if (word == allWords[randomIndex])
                         isExists = true;
                 }
                 if (isExists != true)
                 {
 
-                    x[count] = y[randomIndex];
+                    words[count] = allWords[randomIndex];
                     count++;
                    
                 }
             }
         }
         }
-        // Runs for every level; on a scene that matches no branch, x stays null and wordsToFind is
-        // set to null.
-        GeneratedWordSearch.wordsToFind = x;
+        // Runs for every level; on a scene that matches no branch, words stays null and wordsToFind
+        // is set to null.
+        GeneratedWordSearch.wordsToFind = words;
     }
     else
         MyStaticFields.isotherpause = false;
@@ -196,39 +195,32 @@ public partial class MyTopPosition : MonoBehaviour
         MyStaticFields.myfindwordtext = "emptys";
         // Integer scaling truncates; for example with myResolution_x 480 and Screen.width 720,
         // squareSize 48 becomes 72 and textXOffset 16 becomes 24.
-        int tempwordsearchX = Screen.width * GeneratedWordSearch.wordSearchPositionX / myResolution_x;
-        int tempwordsearchY = Screen.height * GeneratedWordSearch.wordSearchPositionY / myResolution_y;
-        GeneratedWordSearch.wordSearchPositionY = tempwordsearchY;
-        GeneratedWordSearch.wordSearchPositionX = tempwordsearchX;
-        int tempGeneratedWordSearch = Screen.width * GeneratedWordSearch.squareSize / myResolution_x;
-        int tempcenter = Screen.height * GeneratedWordSearch.squareSizeY / myResolution_y;
-        int tempcenter2 = Screen.width * GeneratedWordSearch.textXOffset / myResolution_x;
-        int tempcenter3 = Screen.height * GeneratedWordSearch.textYOffset / myResolution_y;
-       
-        GeneratedWordSearch.squareSize = tempGeneratedWordSearch;
+        GeneratedWordSearch.wordSearchPositionY = Screen.height * GeneratedWordSearch.wordSearchPositionY / myResolution_y;
+        GeneratedWordSearch.wordSearchPositionX = Screen.width * GeneratedWordSearch.wordSearchPositionX / myResolution_x;
+        GeneratedWordSearch.squareSize = Screen.width * GeneratedWordSearch.squareSize / myResolution_x;
 
-        GeneratedWordSearch.textXOffset = tempcenter2;
-        GeneratedWordSearch.textYOffset = tempcenter3;
-         GeneratedWordSearch.squareSizeY = tempcenter;
+        GeneratedWordSearch.textXOffset = Screen.width * GeneratedWordSearch.textXOffset / myResolution_x;
+        GeneratedWordSearch.textYOffset = Screen.height * GeneratedWordSearch.textYOffset / myResolution_y;
+         GeneratedWordSearch.squareSizeY = Screen.height * GeneratedWordSearch.squareSizeY / myResolution_y;
      
        
         // Font-size thresholds in ascending order; the chosen index is the count of thresholds at
-        // or below newcenter, minus one.
-        int[] mycenternum = new int[] { 16, 22, 30, 35, 45, 60, 70 };
+        // or below fontMeasure, minus one.
+        int[] fontSizeThresholds = new int[] { 16, 22, 30, 35, 45, 60, 70 };
         // Maps cell height to a font-size measure at 16/28 of it; a cell of 48 gives 27, which
         // passes 16 and 22, so mycurrentfontsize becomes 1.
-        int newcenter = tempcenter * 16 / 28;
+        int fontMeasure = GeneratedWordSearch.squareSizeY * 16 / 28;
 
-        int indexcenter = 0;
+        int fontSizeIndex = 0;
    
-        foreach (int valuecenter in mycenternum)
+        foreach (int threshold in fontSizeThresholds)
         {
-            // If newcenter is below 16, nothing matches and mycurrentfontsize keeps its earlier
+            // If fontMeasure is below 16, nothing matches and mycurrentfontsize keeps its earlier
             // value.
-            if (valuecenter <= newcenter)
+            if (threshold <= fontMeasure)
             {
-                MyStaticFields.mycurrentfontsize = indexcenter;
-                indexcenter++;
+                MyStaticFields.mycurrentfontsize = fontSizeIndex;
+                fontSizeIndex++;
                
             }
 
