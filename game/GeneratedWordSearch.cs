@@ -282,8 +282,8 @@ public class GeneratedWordSearch : MonoBehaviour
         else
         {
             selectionLine.gameObject.SetActive(true);
-            selectionLine.SetPosition(0, new Vector3((float)clicked.firstclickx, (float)clicked.firstclicky, (float)50));
-            selectionLine.SetPosition(1, new Vector3(Input.mousePosition.x, Input.mousePosition.y, (float)50));
+            selectionLine.SetPosition(0, new Vector3(clicked.firstclickx, clicked.firstclicky, 50));
+            selectionLine.SetPosition(1, new Vector3(Input.mousePosition.x, Input.mousePosition.y, 50));
         }
     }
 
@@ -403,7 +403,7 @@ public class GeneratedWordSearch : MonoBehaviour
         guiText.font = font;
         guiText.fontSize = (int)fontSize;
         guiText.material.color = color;
-        guiText.pixelOffset = new Vector2((float)x, (float)y);
+        guiText.pixelOffset = new Vector2(x, y);
         return guiText;
     }
 
@@ -414,10 +414,10 @@ public class GeneratedWordSearch : MonoBehaviour
     {
         GameObject t = new GameObject(objectName);
         t.transform.parent = transform;
-        t.transform.localScale = new Vector3((float)0, (float)0, (float)0);
+        t.transform.localScale = new Vector3(0, 0, 0);
         GUITexture guiTexture = (GUITexture)t.AddComponent(typeof(GUITexture));
         guiTexture.texture = texture;
-        guiTexture.pixelInset = new Rect((float)0, (float)0, (float)Screen.width, (float)Screen.height);
+        guiTexture.pixelInset = new Rect(0, 0, Screen.width, Screen.height);
         return guiTexture;
     }
 

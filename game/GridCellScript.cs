@@ -70,7 +70,7 @@ public class GridCellScript : MonoBehaviour
 
     public virtual void Start()
     {
-        transform.localScale = new Vector3((float)0, (float)0, (float)0);
+        transform.localScale = new Vector3(0, 0, 0);
         gameObject.layer = cellLayer;
         RecreateCellArrays();
         myRemainingLetters = string.Empty;
@@ -461,7 +461,7 @@ public class GridCellScript : MonoBehaviour
                 {
                     if (Event.current.type == EventType.MouseDrag)
                     {
-                        GUITexture g = (GUITexture)gameObject.GetComponent<GUITexture>();
+                        GUITexture g = gameObject.GetComponent<GUITexture>();
                         // Compares the drag start x with this cell's left edge: 0 means the drag
                         // moves left, 1 right, 2 same column.
                         if (clicked.firstconstx - g.pixelInset.x > 0)
@@ -580,7 +580,7 @@ public class GridCellScript : MonoBehaviour
                         }
 
                         if (clicked.currentwayY == 2)
-                            clicked.myoy = (int)centreY;
+                            clicked.myoy = centreY;
                     }
 
                     // MouseDown records the start cell centre twice: firstclick values get moved
@@ -589,7 +589,7 @@ public class GridCellScript : MonoBehaviour
                     {
                         MyStaticFields.mouserealdown = true;
                         clicked.finded = false;
-                        GUITexture g = (GUITexture)gameObject.GetComponent<GUITexture>();
+                        GUITexture g = gameObject.GetComponent<GUITexture>();
                         clicked.firstclickx = (int)(g.pixelInset.x);
                         clicked.firstclicky = (int)(g.pixelInset.y + (g.pixelInset.height / 2));
 
@@ -605,9 +605,9 @@ public class GridCellScript : MonoBehaviour
 						{
 							GeneratedWordSearch.requiredCellForRelease = myLastLetterObject;
 							GeneratedWordSearch.startMouseDownPosition = new Vector3(
-	                                (float)clicked.firstclickx,
-	                                (float)clicked.firstclicky,
-	                                (float)50);
+	                                clicked.firstclickx,
+	                                clicked.firstclicky,
+	                                50);
 
 							GeneratedWordSearch.wordUnderScrutinyFirstCellScript = this;
 						}
@@ -627,14 +627,14 @@ public class GridCellScript : MonoBehaviour
                             GeneratedWordSearch.requiredCellForRelease = myLastLetterObject;
 
                             GeneratedWordSearch.startMouseDownPosition = new Vector3(
-                                (float)clicked.firstclickx,
-                                (float)clicked.firstclicky,
-                                (float)50);
+                                clicked.firstclickx,
+                                clicked.firstclicky,
+                                50);
 
                             GeneratedWordSearch.wordUnderScrutinyFirstCellScript.myWordFound = true;
                             GeneratedWordSearch.wordsFound.Add(foundWord);
 
-                            GUITexture g = (GUITexture)gameObject.GetComponent<GUITexture>();
+                            GUITexture g = gameObject.GetComponent<GUITexture>();
 
                             // The line end is chosen at the edge of the last cell facing the drag
                             // origin, based on the tracked direction; combinations not listed
@@ -720,7 +720,7 @@ public class GridCellScript : MonoBehaviour
                             GeneratedWordSearch.UpdateWordListNew(foundWord);
                             generatedWordSearchScript.CreateFoundWordHighlightLine(
                                 GeneratedWordSearch.startMouseDownPosition,
-                                new Vector3((float)endX, (float)endY, (float)50));
+                                new Vector3(endX, endY, 50));
 
 							// Clearing the armed state stops the same drag from scoring again on
 							// later drag events.

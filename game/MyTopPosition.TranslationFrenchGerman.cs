@@ -15,7 +15,6 @@ public partial class MyTopPosition : UnityEngine.MonoBehaviour
         // word.
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"English"))
         {
-            MyTopPosition self = this;
             object word = text;
             // The table methods take a string, so a non-string argument is converted with the
             // runtime's coercion first. A value that cannot be coerced makes the runtime throw
@@ -23,72 +22,63 @@ public partial class MyTopPosition : UnityEngine.MonoBehaviour
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
             // Every branch sends the word to exactly one table, and the branches do not chain, so
             // a word changed by one table is never looked up again in another.
-            text = self.EnglishText((string)word);
+            text = EnglishText((string)word);
         }
         else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"French"))
         {
-            MyTopPosition self = this;
             object word = text;
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
             // The French table lives in this file. Every other branch except German hands off to a
             // table method shown elsewhere in this class.
-            text = self.frenchaistext((string)word);
+            text = frenchaistext((string)word);
         }
         else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"Italian"))
         {
-            MyTopPosition self = this;
             object word = text;
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
-            text = self.Italytext((string)word);
+            text = Italytext((string)word);
         }
         else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"Deutsch"))
         {
-            MyTopPosition self = this;
             object word = text;
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
-            text = self.germantext((string)word);
+            text = germantext((string)word);
         }
         else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"Spanisch"))
         {
-            MyTopPosition self = this;
             object word = text;
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
-            text = self.spanishtext((string)word);
+            text = spanishtext((string)word);
         }
         else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"Finnish"))
         {
-            MyTopPosition self = this;
             object word = text;
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
-            text = self.FinnishText((string)word);
+            text = FinnishText((string)word);
         }
         else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"Portuguese"))
         {
-            MyTopPosition self = this;
             object word = text;
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
-            text = self.PortgueseText((string)word);
+            text = PortgueseText((string)word);
         }
         else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"Indonesia"))
         {
-            MyTopPosition self = this;
             object word = text;
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
-            text = self.IndonesiaText((string)word);
+            text = IndonesiaText((string)word);
         }
         else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"Netherlands"))
         {
-            MyTopPosition self = this;
             object word = text;
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
-            text = self.natherlandsText((string)word);
+            text = natherlandsText((string)word);
         }
         else if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lang,"Azerice"))
         {
-            MyTopPosition self = this;
             object word = text;
             if (!(text is string)) word = Boo.Lang.Runtime.RuntimeServices.Coerce(word, typeof(string));
-            text = self.AzeriText((string)word);
+            text = AzeriText((string)word);
         }
         // The result is returned as object. When no branch matched it is the caller's own
         // argument, so it may still be a non-string.

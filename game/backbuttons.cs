@@ -18,7 +18,7 @@ public class backbuttons : MonoBehaviour
                 MyStaticFields.complateGame = true;
 				MyStaticFields.startGame = false;
 				MyStaticFields.totalsurvial = 0;
-				Application.LoadLevel (0);;
+				Application.LoadLevel (0);
             }
             else if (Application.loadedLevel == 0) {
                 Application.Quit ();
